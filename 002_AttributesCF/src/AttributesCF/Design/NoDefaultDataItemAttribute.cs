@@ -1,0 +1,9 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Attributes
+{
+    [AttributeUsage ( AttributeTargets.Class)]
+    public class NoDefaultDataItemAttribute : System.Attribute
+    {
+    }
+}

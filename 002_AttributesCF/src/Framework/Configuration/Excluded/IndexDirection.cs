@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Attributes
+{
+    public enum IndexDirection
+    {
+        None,
+        Asc,
+        Desc
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ISelectionServiceActivation
+    {
+        bool UpdateGlobalActiveSelection { get; set; }
+    }
+}

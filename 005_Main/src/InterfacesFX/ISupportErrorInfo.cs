@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ISupportErrorInfo
+    {
+        string[] ErrorInfo
+        {
+            get;
+        }
+    }
+}

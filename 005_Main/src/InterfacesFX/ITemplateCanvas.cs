@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ITemplateCanvas
+    {
+        string ScreenName { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum ImageAlignment
+    {
+        Left,
+        Top,
+        Right,
+        Bottom,
+        Fill
+    }
+}

@@ -1,0 +1,16 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum InformationDesignerGradientMode
+    {
+        None,
+        VertUp,
+        HorizLeft,
+        DownRight,
+        DownLeft,
+        UpRight,
+        UpLeft,
+        Center,
+        HorizCenter,
+        VertCenter
+    }
+}

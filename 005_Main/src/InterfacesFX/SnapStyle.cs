@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum SnapStyle
+    {
+        None,
+        Line,
+        Grid
+    }
+}

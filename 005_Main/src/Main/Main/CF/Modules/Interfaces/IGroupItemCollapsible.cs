@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IGroupItemCollapsible
+    {
+        bool IsVisible { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel.Design;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IDesignerHostingService
+    {
+        IDesignerDocument CreateDesignerDocument(IServiceContainer serviceContainer);
+    }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IDesignerWindow
+    {
+        IDesignerHost DesignerHost { get; }
+        Control DesignerView { get; }
+    }
+}

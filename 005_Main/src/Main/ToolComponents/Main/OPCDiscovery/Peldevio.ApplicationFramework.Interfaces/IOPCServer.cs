@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IOPCServer
+    {
+        string Name { get; set; }
+        string Url { get; set; }
+    }
+}

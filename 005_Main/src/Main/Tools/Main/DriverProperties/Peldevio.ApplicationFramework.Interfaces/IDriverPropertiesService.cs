@@ -1,0 +1,9 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IDriverPropertiesService : IDisposable
+    {
+        void Show(object dataSourceContainerObject);
+    }
+}

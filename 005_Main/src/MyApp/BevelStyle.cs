@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public enum BevelStyle
+	{
+		None, 
+		Raised, 
+		Sunken
+	}
+}

@@ -1,0 +1,8 @@
+using Microsoft.Practices.Composite.Presentation.Events;
+
+namespace Peldevio.ApplicationFramework.Interfaces.Events
+{
+    public class BindingRemovedEvent : CompositeWpfEvent<BindingEventArgs>
+    {
+    }
+}

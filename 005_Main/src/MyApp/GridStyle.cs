@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public enum GridStyle
+	{
+		None, 
+		Lines, 
+		Dots
+	}
+}

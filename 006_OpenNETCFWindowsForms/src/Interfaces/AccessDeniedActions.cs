@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum AccessDeniedActions
+    {
+        None,
+
+        ShowLoginDialog,
+        ShowAccessDeniedMessage
+    }
+}

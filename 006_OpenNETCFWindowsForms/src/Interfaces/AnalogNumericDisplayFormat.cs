@@ -1,0 +1,13 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum AnalogNumericDisplayFormat
+    {
+        String,
+        Integer,
+
+        
+        Decimal,
+        Hex,
+        Binary
+    }
+}

@@ -1,0 +1,22 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public enum BinaryOperations
+	{
+		// Arithmetic
+		Addition,
+		Subtraction,
+		Division,
+		Multiplication,
+
+		// Comparison
+		LesserThan,
+		GreaterThan,
+
+		// Bitwise
+		BitwiseOr,
+		BitwiseAnd,
+		BitwiseXOr,
+		ShiftLeft,
+		ShiftRight,
+	}
+}

@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum BufferDisposalFlag
+    {
+        BufferDisposalFlagNone,
+        BufferDisposalFlagGlobalFree,
+        BufferDisposalFlagCoTaskMemFree,
+        BufferDisposalFlagUnmapView
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	[FlagsAttribute]
+	public enum CREATEMUTEX
+	{
+        ERROR_ALREADY_EXISTS = 183,
+	}
+}

@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum ColorType
+    {
+        MONOCHROME = 1,
+        COLOR = 2
+    }
+}

@@ -1,0 +1,14 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum ComparerTypes
+    {
+        EqualTo,
+        LessThan,
+        GreaterThan,
+        NotEqualTo,
+        EqualToLessThan,
+        EqualToGreaterThan,
+        RisingEdge,
+        FallingEdge
+    }
+}

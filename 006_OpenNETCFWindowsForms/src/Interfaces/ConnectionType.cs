@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum ConnectionType 
+    { 
+        USB = 0, 
+        ETHERNET = 1,  
+        SERIAL = 2  
+    };
+}

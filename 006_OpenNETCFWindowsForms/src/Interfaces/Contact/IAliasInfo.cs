@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface IAliasInfo
+    {
+        string Alias { get; set; }
+        string Address { get; set; }
+        IDataSourceContainer Controller { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public delegate Control CreateControlCallback();
+}

@@ -1,0 +1,8 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum DigitalComparerTypes
+    {
+        RisingEdge,
+        FallingEdge
+    }
+}

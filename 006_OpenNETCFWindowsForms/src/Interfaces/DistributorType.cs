@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum DistributorType
+    {
+        SMS,
+        Email,
+        Printer
+    }
+}

@@ -1,0 +1,7 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+	public enum ErrorAction
+	{
+		Throw, Skip, Abort
+	}
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum ExitCode
+    {
+        DefaultError = -3,
+        Error = -1,
+        OK = 0,
+    }
+}

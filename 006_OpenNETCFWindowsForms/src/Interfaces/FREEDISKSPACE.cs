@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public struct FREEDISKSPACE
+    {
+        public ulong FreeBytesAvailableToCaller;
+        public ulong TotalNumberOfBytes;
+        public ulong TotalNumberOfFreeBytes;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ISettings
+    {
+        IProjectRunTimeSettings ProjectSettings { get; }
+
+        ISystemSettings SystemSettings { get; }
+    }
+}

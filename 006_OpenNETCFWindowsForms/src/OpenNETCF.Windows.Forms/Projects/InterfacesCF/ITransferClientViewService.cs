@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public interface ITransferClientViewService
+    {
+        void Show();
+
+        void ShowDatabaseBackupDialog();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    using System.IO;
+
+    public interface ITransferMemoryStreamFile : ITransferObject
+    {
+        MemoryStream FileInMemory { get; }
+    }
+}

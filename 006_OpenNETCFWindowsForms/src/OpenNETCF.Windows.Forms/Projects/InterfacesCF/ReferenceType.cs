@@ -1,0 +1,11 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum ReferenceType
+    {
+        This,
+        Global,
+        Object,
+        Service,
+        ThisTag
+    }
+}
