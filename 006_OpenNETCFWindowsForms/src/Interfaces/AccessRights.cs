@@ -8,6 +8,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         None = 0x0,
         Read = 0x1,
         Write = 0x10,
-        ReadWrite = Read | Write
+        ReadWrite = Read | Write,
+        ReadOnly = Read
     }
 }

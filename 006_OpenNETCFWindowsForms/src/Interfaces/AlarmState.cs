@@ -5,6 +5,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Active,     // 0
         Acknowledge,// 1
         Inactive,   // 2
-        Normal      // 3
+        Normal,     // 3
+        Undefined   // 4
     }
 }

@@ -8,6 +8,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         
         Decimal,
         Hex,
-        Binary
+        Binary,
+        DecimalPoint = Decimal,
+        ScientificFormat = 5
     }
 }

@@ -9,6 +9,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         EqualToLessThan,
         EqualToGreaterThan,
         RisingEdge,
-        FallingEdge
+        FallingEdge,
+        GreaterThanOrEqual = EqualToGreaterThan
     }
 }

@@ -46,5 +46,17 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
 		[EditorBrowsable( EditorBrowsableState.Always )]
 		DiagonalBottomRightToTopLeft,
+
+		TopToBottom = VerticalTopToBottom,
+
+		Vertical = VerticalTopToBottom,
+
+		BottomToTop = VerticalBottomToTop,
+
+		ForwardDiagonal = DiagonalTopLeftToBottomRight,
+
+		ToEnd = HorizontalLeftToRight,
+
+		ZF = 14,
 	}
 }

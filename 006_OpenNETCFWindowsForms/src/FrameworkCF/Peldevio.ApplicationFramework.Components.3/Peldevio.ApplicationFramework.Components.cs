@@ -45,6 +45,8 @@ namespace Peldevio.ApplicationFramework.Interfaces {
         StoreFirst = 1,
         
         StoreLast = 2,
+        
+        Server = 3,
     }
     
     public delegate bool SubItemMatcher(IComponent component);
@@ -131,6 +133,12 @@ namespace Peldevio.ApplicationFramework.Interfaces {
         Hidden = 2,
         
         Normal = 3,
+        
+        Visible = Normal,
+        
+        Enabled = Normal,
+        
+        Hide = Hidden,
     }
     [FlagsAttribute()]
     public enum WS_EX_VALUE : int {

@@ -22,6 +22,14 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// <summary>
         /// The screen is a tool.
         /// </summary>
-        Tool
+        Tool,
+
+        Fixed3D = ThreeDBorder,
+        FixedDialog = 4,
+        HighlightedBorder,
+        LightGray,
+        Sunken,
+        ThinSunken,
+        Double
     }
 }

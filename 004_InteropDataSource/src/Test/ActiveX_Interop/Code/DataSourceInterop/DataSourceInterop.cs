@@ -195,7 +195,7 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
 		bool GetDefaultDataType([In, MarshalAs(UnmanagedType.BStr)] string bstrAddress, [ComAliasName("Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE"), Out] out BEDATATYPE defaultDataType);
 	}
 	
-	public enum __MIDL___MIDL_itf_BeDataSource2_0000_0001_0001
+	public enum BEDATATYPE
 	{
 		DT_DEFAULT = 0,
 		DT_INTEGER2 = 2,
@@ -248,7 +248,7 @@ namespace Peldevio.ApplicationFramework.Interop.DataSource
 	[ComVisible(false)]
 	public delegate void _IBeDataItemEvents_ValueOnEventHandler();
 
-	public enum __MIDL___MIDL_itf_BeDataSource2_0001_0077_0001
+	public enum BEACTIVETYPE
 	{
 		ACTIVE_FALSE,
 		ACTIVE_TRUE,

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// Defines the message box service for the compact framework.
+    /// </summary>
+    public interface IMessageBoxServiceCF
+    {
+    }
+}

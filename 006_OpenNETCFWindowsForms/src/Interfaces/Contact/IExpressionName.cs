@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    /// <summary>
+    /// Defines a reference to an expression by its name.
+    /// </summary>
+    public interface IExpressionName
+    {
+    }
+}

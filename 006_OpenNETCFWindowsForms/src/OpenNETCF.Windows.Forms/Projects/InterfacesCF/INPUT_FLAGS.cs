@@ -1,0 +1,9 @@
+using System;
+
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    [Flags]
+    public enum INPUT_FLAGS
+    {
+    }
+}

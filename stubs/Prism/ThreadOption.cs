@@ -1,0 +1,8 @@
+// Stand-in for Prism 2 (Composite Application Library, not served by any registry):
+// only the type that 005's IEventBrokerService names; no member is used.
+namespace Microsoft.Practices.Composite.Presentation.Events
+{
+    public enum ThreadOption
+    {
+    }
+}
