@@ -770,19 +770,19 @@ namespace Peldevio.ApplicationFramework.Generated
 		private void m_Picture1_Action_MouseDown(object sender, global::System.EventArgs e)
 		{
 			global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Picture1", "MouseDown", "Set Tag", "Tags.DRV_EN", "");
-			global::Globals.Tags.DRV_EN.SetTag();
+			Globals.Tags.DRV_EN.SetTag();
 		}
 		
 		private void m_Picture2_Action_MouseDown(object sender, global::System.EventArgs e)
 		{
 			global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_Picture2", "MouseDown", "Set Tag", "Tags.DRV_DIS", "");
-			global::Globals.Tags.DRV_DIS.SetTag();
+			Globals.Tags.DRV_DIS.SetTag();
 		}
 		
 		private void m_MultiPicture1_Action_MouseDown(object sender, global::System.EventArgs e)
 		{
 			global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_MultiPicture1", "MouseDown", "Toggle Tag", "Tags.HOME_AUTOMOVE", "");
-			global::Globals.Tags.HOME_AUTOMOVE.ToggleTag();
+			Globals.Tags.HOME_AUTOMOVE.ToggleTag();
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,0 +1,10 @@
+namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
+{
+    /// <summary>
+    /// The kind of a bevel.
+    /// </summary>
+    public enum BevelType
+    {
+        RaisedInner
+    }
+}

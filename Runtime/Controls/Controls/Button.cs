@@ -1,0 +1,73 @@
+using System.Drawing;
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+
+namespace Peldevio.ApplicationFramework.Controls.Controls
+{
+    /// <summary>
+    /// A button on a screen; its actions run on <see cref="DrawingPrimitive.Click"/> and the other input events.
+    /// </summary>
+    public class Button : DrawingPrimitive
+    {
+        private string m_Text;
+
+        /// <summary>
+        /// Gets or sets the text.
+        /// </summary>
+        public string Text
+        {
+            get { return this.m_Text; }
+            set
+            {
+                this.m_Text = value;
+                this.Invalidate();
+            }
+        }
+
+        public BrushCF Background { get; set; }
+
+        public BrushCF BorderBrush { get; set; }
+
+        public ThicknessCF BorderThickness { get; set; }
+
+        public ThicknessCF ImageMargin { get; set; }
+
+        public ThicknessCF IndicatorMargin { get; set; }
+
+        public ThicknessCF TextMargin { get; set; }
+
+        public string FontFamily { get; set; }
+
+        public uint FontSizePixels { get; set; }
+
+        public Color Foreground { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the text wraps onto more lines.
+        /// </summary>
+        public bool MultiLine { get; set; }
+
+        public string StyleName { get; set; }
+
+        public uint SymbolHeight { get; set; }
+
+        public uint SymbolWidth { get; set; }
+
+        public uint TextHeight { get; set; }
+
+        public uint TextWidth { get; set; }
+
+        public double Value { get; set; }
+
+        public override void Paint(System.Drawing.Graphics graphics)
+        {
+            PaintFrame(graphics, this.Bounds, this.Background, this.BorderBrush, this.BorderThickness);
+            Rectangle textBounds = this.Bounds;
+            if (this.TextMargin != null)
+            {
+                textBounds = Rectangle.FromLTRB(textBounds.Left + (int)this.TextMargin.Left, textBounds.Top + (int)this.TextMargin.Top,
+                    textBounds.Right - (int)this.TextMargin.Right, textBounds.Bottom - (int)this.TextMargin.Bottom);
+            }
+            PaintText(graphics, this.m_Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Center, this.MultiLine);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Interfaces
+{
+    public enum StateChangedTransition
+    {
+    }
+}
