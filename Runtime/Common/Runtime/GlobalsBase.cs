@@ -122,7 +122,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         {
             try
             {
-                return !Screen.PrimaryScreen.Bounds.IsEmpty;
+                return !System.Windows.Forms.Screen.PrimaryScreen.Bounds.IsEmpty;
             }
             catch (Exception exception)
             {

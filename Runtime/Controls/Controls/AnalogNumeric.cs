@@ -143,7 +143,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             PaintFrame(graphics, this.Bounds, this.Background, this.BorderBrush, this.BorderThickness);
             Rectangle textBounds = Rectangle.Inflate(this.Bounds, -2, 0);
-            PaintText(graphics, this.Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Far, false);
+            PaintText(graphics, this.Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Far, StringFormatFlags.NoWrap);
         }
 
         protected internal override void OnClick(EventArgs e)

@@ -67,7 +67,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 textBounds = Rectangle.FromLTRB(textBounds.Left + (int)this.TextMargin.Left, textBounds.Top + (int)this.TextMargin.Top,
                     textBounds.Right - (int)this.TextMargin.Right, textBounds.Bottom - (int)this.TextMargin.Bottom);
             }
-            PaintText(graphics, this.m_Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Center, this.MultiLine);
+            PaintText(graphics, this.m_Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Center, this.MultiLine ? 0 : StringFormatFlags.NoWrap);
         }
     }
 }

@@ -98,7 +98,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             float radius = Math.Min(bounds.Width, bounds.Height) / 2f - (this.IndicatorMargin != null ? (float)this.IndicatorMargin.Left : 0f);
             int majors = Math.Max(2, this.MajorTickCount);
             int ticks = (majors - 1) * (this.MinorTickCount + 1);
-            using (Pen pen = new Pen(Color.Black, 1))
+            Color face = this.Background != null ? this.Background.StartColor : Color.Empty;
+            using (Pen pen = new Pen(!face.IsEmpty && face.GetBrightness() < 0.5f ? Color.White : Color.Black, 1))
             {
                 for (int i = 0; i <= ticks; i++)
                 {

@@ -238,7 +238,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>
         /// Draws <paramref name="text"/> inside <paramref name="bounds"/>.
         /// </summary>
-        protected static void PaintText(System.Drawing.Graphics graphics, string text, Rectangle bounds, string fontFamily, uint fontSizePixels, Color foreground, StringAlignment alignment, bool wrap)
+        protected static void PaintText(System.Drawing.Graphics graphics, string text, Rectangle bounds, string fontFamily, uint fontSizePixels, Color foreground, StringAlignment alignment, StringFormatFlags formatFlags)
         {
             if (string.IsNullOrEmpty(text))
             {
@@ -250,10 +250,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 format.Alignment = alignment;
                 format.LineAlignment = StringAlignment.Center;
-                if (!wrap)
-                {
-                    format.FormatFlags = StringFormatFlags.NoWrap;
-                }
+                format.FormatFlags = formatFlags;
                 graphics.DrawString(text, font, brush, bounds, format);
             }
         }

@@ -57,7 +57,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public override void Paint(System.Drawing.Graphics graphics)
         {
             PaintFrame(graphics, this.Bounds, this.Background, this.BorderBrush, null);
-            PaintText(graphics, this.m_Text, this.Bounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Near, true);
+            PaintText(graphics, this.m_Text, this.Bounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Near, StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
         }
     }
 }
