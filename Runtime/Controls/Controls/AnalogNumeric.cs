@@ -127,7 +127,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
             if (value < this.MinValue || value > this.MaxValue)
             {
-                error = string.Format(CultureInfo.InvariantCulture, "{0} is outside {1} .. {2}.", value, this.MinValue, this.MaxValue);
+                error = string.Format(CultureInfo.InvariantCulture, "{0} is out of range.", value);
                 return false;
             }
             error = null;
