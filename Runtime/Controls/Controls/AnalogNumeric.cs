@@ -10,10 +10,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>
     /// A number on a screen; unless it is <see cref="ReadOnly"/>, a click opens the numeric entry to change it.
     /// </summary>
-    public class AnalogNumeric : DrawingPrimitive
+    public class AnalogNumeric : TextPrimitive
     {
-        private double m_Value;
-
         /// <summary>
         /// Initializes a new instance of the <see cref="AnalogNumeric"/> class.
         /// </summary>
@@ -25,35 +23,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Occurs when <see cref="Value"/> changes.
-        /// </summary>
-        public event EventHandler ValueChanged;
-
-        /// <summary>
         /// Occurs when the user has entered a new value.
         /// </summary>
         public event ValueChangedEventHandler InputValueChanged;
-
-        /// <summary>
-        /// Gets or sets the value shown.
-        /// </summary>
-        public double Value
-        {
-            get { return this.m_Value; }
-            set
-            {
-                if (this.m_Value == value)
-                {
-                    return;
-                }
-                this.m_Value = value;
-                this.Invalidate();
-                if (this.ValueChanged != null)
-                {
-                    this.ValueChanged(this, EventArgs.Empty);
-                }
-            }
-        }
 
         /// <summary>
         /// Gets or sets the smallest value the user may enter.
@@ -83,10 +55,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public string Suffix { get; set; }
 
-        public BrushCF Background { get; set; }
-
-        public BrushCF BorderBrush { get; set; }
-
         public ThicknessCF BorderThickness { get; set; }
 
         public BitmapEffectCF BitmapEffect { get; set; }
@@ -95,19 +63,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public BrushCF WarningColorLow { get; set; }
 
-        public string FontFamily { get; set; }
-
-        public uint FontSizePixels { get; set; }
-
-        public Color Foreground { get; set; }
-
         /// <summary>
         /// Gets the value as it is shown: <see cref="Prefix"/>, the value in <see cref="DisplayFormat"/> with
         /// <see cref="NumberOfDecimals"/>, and <see cref="Suffix"/>.
         /// </summary>
         public string Text
         {
-            get { return this.Prefix + this.FormatValue(this.m_Value) + this.Suffix; }
+            get { return this.Prefix + this.FormatValue(this.Value) + this.Suffix; }
         }
 
         /// <summary>
@@ -143,7 +105,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             PaintFrame(graphics, this.Bounds, this.Background, this.BorderBrush, this.BorderThickness);
             Rectangle textBounds = Rectangle.Inflate(this.Bounds, -2, 0);
-            PaintText(graphics, this.Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Far, StringFormatFlags.NoWrap);
+            PaintText(graphics, this.Text, textBounds, StringAlignment.Far, StringFormatFlags.NoWrap);
         }
 
         protected internal override void OnClick(EventArgs e)

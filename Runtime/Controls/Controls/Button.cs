@@ -6,7 +6,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// <summary>
     /// A button on a screen; its actions run on <see cref="DrawingPrimitive.Click"/> and the other input events.
     /// </summary>
-    public class Button : DrawingPrimitive
+    public class Button : TextPrimitive
     {
         private string m_Text;
 
@@ -23,10 +23,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             }
         }
 
-        public BrushCF Background { get; set; }
-
-        public BrushCF BorderBrush { get; set; }
-
         public ThicknessCF BorderThickness { get; set; }
 
         public ThicknessCF ImageMargin { get; set; }
@@ -34,12 +30,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public ThicknessCF IndicatorMargin { get; set; }
 
         public ThicknessCF TextMargin { get; set; }
-
-        public string FontFamily { get; set; }
-
-        public uint FontSizePixels { get; set; }
-
-        public Color Foreground { get; set; }
 
         /// <summary>
         /// Gets or sets a value indicating whether the text wraps onto more lines.
@@ -56,8 +46,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public uint TextWidth { get; set; }
 
-        public double Value { get; set; }
-
         public override void Paint(System.Drawing.Graphics graphics)
         {
             PaintFrame(graphics, this.Bounds, this.Background, this.BorderBrush, this.BorderThickness);
@@ -67,7 +55,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 textBounds = Rectangle.FromLTRB(textBounds.Left + (int)this.TextMargin.Left, textBounds.Top + (int)this.TextMargin.Top,
                     textBounds.Right - (int)this.TextMargin.Right, textBounds.Bottom - (int)this.TextMargin.Bottom);
             }
-            PaintText(graphics, this.m_Text, textBounds, this.FontFamily, this.FontSizePixels, this.Foreground, StringAlignment.Center, this.MultiLine ? 0 : StringFormatFlags.NoWrap);
+            PaintText(graphics, this.m_Text, textBounds, StringAlignment.Center, this.MultiLine ? 0 : StringFormatFlags.NoWrap);
         }
     }
 }

@@ -11,37 +11,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public class CircularMeterCF : DrawingPrimitive
     {
-        private double m_Value;
-
-        /// <summary>
-        /// Occurs when <see cref="Value"/> changes.
-        /// </summary>
-        public event EventHandler ValueChanged;
-
-        /// <summary>
-        /// Gets or sets the value the needle shows; it stops at the ends of the scale.
-        /// </summary>
-        public double Value
-        {
-            get { return this.m_Value; }
-            set
-            {
-                if (this.m_Value == value)
-                {
-                    return;
-                }
-                this.m_Value = value;
-                if (this.InvalidateAtValueChanged)
-                {
-                    this.Invalidate();
-                }
-                if (this.ValueChanged != null)
-                {
-                    this.ValueChanged(this, EventArgs.Empty);
-                }
-            }
-        }
-
         public double Minimum { get; set; }
 
         public double Maximum { get; set; }
@@ -112,7 +81,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             using (Pen pen = new Pen(needle, (float)Math.Max(1, this.IndicatorWidth)))
             {
                 pen.EndCap = LineCap.Triangle;
-                graphics.DrawLine(pen, center, PointAt(center, (float)this.IndicatorLength, this.GetAngle(this.m_Value)));
+                graphics.DrawLine(pen, center, PointAt(center, (float)this.IndicatorLength, this.GetAngle(this.Value)));
             }
             graphics.SmoothingMode = SmoothingMode.Default;
         }

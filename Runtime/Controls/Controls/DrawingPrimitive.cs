@@ -13,6 +13,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// </summary>
     public abstract class DrawingPrimitive : Component, IDrawingPrimitive, ISupportInitialize
     {
+        private double m_Value;
         private Form m_Owner;
         private BindingContext m_BindingContext;
         private ControlBindingsCollection m_DataBindings;
@@ -40,6 +41,32 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// Occurs when the element that was pressed is released.
         /// </summary>
         public event EventHandler MouseUp;
+
+        /// <summary>
+        /// Occurs when <see cref="Value"/> changes.
+        /// </summary>
+        public event EventHandler ValueChanged;
+
+        /// <summary>
+        /// Gets or sets the value the element shows; a change is drawn and raises <see cref="ValueChanged"/>.
+        /// </summary>
+        public double Value
+        {
+            get { return this.m_Value; }
+            set
+            {
+                if (this.m_Value == value)
+                {
+                    return;
+                }
+                this.m_Value = value;
+                this.Invalidate();
+                if (this.ValueChanged != null)
+                {
+                    this.ValueChanged(this, EventArgs.Empty);
+                }
+            }
+        }
 
         /// <summary>
         /// Gets or sets the name of the element.
@@ -203,14 +230,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// Creates the font of a family at a size in pixels.
-        /// </summary>
-        protected static Font CreateFont(string fontFamily, uint fontSizePixels)
-        {
-            return new Font(fontFamily ?? "Tahoma", fontSizePixels > 0 ? fontSizePixels : 12, GraphicsUnit.Pixel);
-        }
-
-        /// <summary>
         /// Fills <paramref name="bounds"/> with <paramref name="background"/> and frames it with <paramref name="borderBrush"/>.
         /// </summary>
         protected static void PaintFrame(System.Drawing.Graphics graphics, Rectangle bounds, BrushCF background, BrushCF borderBrush, ThicknessCF borderThickness)
@@ -232,26 +251,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 {
                     graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
                 }
-            }
-        }
-
-        /// <summary>
-        /// Draws <paramref name="text"/> inside <paramref name="bounds"/>.
-        /// </summary>
-        protected static void PaintText(System.Drawing.Graphics graphics, string text, Rectangle bounds, string fontFamily, uint fontSizePixels, Color foreground, StringAlignment alignment, StringFormatFlags formatFlags)
-        {
-            if (string.IsNullOrEmpty(text))
-            {
-                return;
-            }
-            using (Font font = CreateFont(fontFamily, fontSizePixels))
-            using (SolidBrush brush = new SolidBrush(foreground.IsEmpty ? Color.Black : foreground))
-            using (StringFormat format = new StringFormat())
-            {
-                format.Alignment = alignment;
-                format.LineAlignment = StringAlignment.Center;
-                format.FormatFlags = formatFlags;
-                graphics.DrawString(text, font, brush, bounds, format);
             }
         }
     }

@@ -10,34 +10,6 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
     /// </summary>
     public class SymbolCF : DrawingPrimitive
     {
-        private double m_Value;
-
-        /// <summary>
-        /// Occurs when <see cref="Value"/> changes.
-        /// </summary>
-        public event EventHandler ValueChanged;
-
-        /// <summary>
-        /// Gets or sets the value that picks the symbol.
-        /// </summary>
-        public double Value
-        {
-            get { return this.m_Value; }
-            set
-            {
-                if (this.m_Value == value)
-                {
-                    return;
-                }
-                this.m_Value = value;
-                this.Invalidate();
-                if (this.ValueChanged != null)
-                {
-                    this.ValueChanged(this, EventArgs.Empty);
-                }
-            }
-        }
-
         /// <summary>
         /// Gets or sets the symbol shown when no interval holds the value.
         /// </summary>
@@ -55,7 +27,7 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
         {
             get
             {
-                SymbolInterval interval = this.SymbolIntervalMapper != null ? this.SymbolIntervalMapper.GetInterval(this.m_Value) : null;
+                SymbolInterval interval = this.SymbolIntervalMapper != null ? this.SymbolIntervalMapper.GetInterval(this.Value) : null;
                 return interval != null && interval.Value != null ? interval.Value.SymbolName : this.SymbolName;
             }
         }
