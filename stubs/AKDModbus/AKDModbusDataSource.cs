@@ -102,16 +102,6 @@ namespace AKDModbus
             Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} {1} <- {2}", ControllerName, name, newVal));
         }
 
-        /// <summary>
-        /// Removes the item; the drive keeps its value.
-        /// </summary>
-        /// <param name="Cookie">The item's cookie.</param>
-        public void Remove(int Cookie)
-        {
-            this.GetItemName(Cookie);
-            this.m_ItemNames.Remove(Cookie);
-        }
-
         private string GetItemName(int cookie)
         {
             string name;
@@ -185,6 +175,11 @@ namespace AKDModbus
         }
 
         // The rest of IBeDataSource is not used by the runtime.
+
+        void IBeDataSource.Remove(int Cookie)
+        {
+            throw new NotSupportedException();
+        }
 
         object IBeDataSource.GetDriverNames()
         {

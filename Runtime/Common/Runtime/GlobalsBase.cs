@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Windows.Forms;
 using log4net;
 using Peldevio.ApplicationFramework.Common.Utilities;
 using Peldevio.ApplicationFramework.Interfaces;
