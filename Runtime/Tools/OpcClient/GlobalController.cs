@@ -46,7 +46,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             {
                 return;
             }
-            int interval = this.PollGroups.Count > 0 ? this.PollGroups[0].Interval : 100;
+            int interval = this.PollGroups[0].Interval;
             foreach (GlobalDataItem dataItem in this.DataItems)
             {
                 foreach (KeyValuePair<string, string> dataItemName in dataItem.DataItemNames)
