@@ -72,5 +72,16 @@ namespace Peldevio.ApplicationFramework.Attributes
                 return m_Parameters;
             }
         }
+
+        /// <summary>
+        /// Gets the named parameters.
+        /// </summary>
+        public string[] NamedParameters
+        {
+            get
+            {
+                return m_NamedParameters;
+            }
+        }
     }
 }
