@@ -29,8 +29,8 @@ namespace Peldevio.ApplicationFramework.Attributes
 		/// <param name="baseSerializerTypeName">The name of the base class or interface for the serializer to look for.</param>
 		public PeldevioDesignerSerializerAttribute(string serializerTypeName, string baseSerializerTypeName)
 		{
-			SerializerBaseTypeName = serializerTypeName;
-			SerializerTypeName = baseSerializerTypeName;
+			SerializerBaseTypeName = baseSerializerTypeName;
+			SerializerTypeName = serializerTypeName;
 		}
 
 		/// <summary>
