@@ -16,8 +16,9 @@ namespace AKI_04T_Full_Menu.Tests
         {
             Assert.Equal(true, SimpleTypeHelper.Convert("True", typeof(bool)));
             Assert.Equal(12.5, SimpleTypeHelper.Convert<double>("12.5"));
+            Assert.Equal((ushort)7, SimpleTypeHelper.Convert(7, typeof(ushort)));
             // Types without their own branch come back as Int32.
-            Assert.Equal(7, SimpleTypeHelper.Convert((ushort)7, typeof(ushort)));
+            Assert.Equal(7, SimpleTypeHelper.Convert((sbyte)7, typeof(sbyte)));
             Assert.Throws<InvalidOperationException>(() => SimpleTypeHelper.Convert(new object(), typeof(Guid)));
         }
 

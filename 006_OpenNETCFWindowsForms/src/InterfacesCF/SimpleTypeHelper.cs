@@ -22,6 +22,16 @@ namespace Peldevio.ApplicationFramework.Interfaces
                 return System.Convert.ToDecimal(value);
             if (targetType == typeof(System.DateTime))
                 return System.Convert.ToDateTime(value);
+            if (targetType == typeof(System.UInt16))
+                return System.Convert.ToUInt16(value);
+            if (targetType == typeof(System.UInt32))
+                return System.Convert.ToUInt32(value);
+            if (targetType == typeof(System.Int64))
+                return System.Convert.ToInt64(value);
+            if (targetType == typeof(System.UInt64))
+                return System.Convert.ToUInt64(value);
+            if (targetType == typeof(System.Byte))
+                return System.Convert.ToByte(value);
 
             try
             {
