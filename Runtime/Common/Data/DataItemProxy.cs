@@ -11,6 +11,8 @@ namespace Peldevio.ApplicationFramework.Common.Data
     public class DataItemProxy
     {
         private readonly GlobalDataItem m_DataItem;
+        private readonly object m_SyncRoot = new object();
+        private EventHandler m_ValueChanged;
 
         /// <summary>
         /// Initializes the proxy of <paramref name="dataItem"/>.
@@ -18,13 +20,38 @@ namespace Peldevio.ApplicationFramework.Common.Data
         public DataItemProxy(GlobalDataItem dataItem)
         {
             this.m_DataItem = dataItem;
-            this.m_DataItem.ValueChanged += new EventHandler(this.OnDataItemValueChanged);
         }
 
         /// <summary>
-        /// Occurs when the tag's value changes.
+        /// Occurs when the tag's value changes; the proxy listens to the tag only while this has handlers.
         /// </summary>
-        public event EventHandler ValueChanged;
+        public event EventHandler ValueChanged
+        {
+            add
+            {
+                lock (this.m_SyncRoot)
+                {
+                    bool wasEmpty = this.m_ValueChanged == null;
+                    this.m_ValueChanged += value;
+                    if (wasEmpty && this.m_ValueChanged != null)
+                    {
+                        this.m_DataItem.ValueChanged += new EventHandler(this.OnDataItemValueChanged);
+                    }
+                }
+            }
+            remove
+            {
+                lock (this.m_SyncRoot)
+                {
+                    bool wasEmpty = this.m_ValueChanged == null;
+                    this.m_ValueChanged -= value;
+                    if (!wasEmpty && this.m_ValueChanged == null)
+                    {
+                        this.m_DataItem.ValueChanged -= new EventHandler(this.OnDataItemValueChanged);
+                    }
+                }
+            }
+        }
 
         /// <summary>
         /// Gets or sets the tag's value.
@@ -52,9 +79,10 @@ namespace Peldevio.ApplicationFramework.Common.Data
 
         private void OnDataItemValueChanged(object sender, EventArgs e)
         {
-            if (this.ValueChanged != null)
+            EventHandler handler = this.m_ValueChanged;
+            if (handler != null)
             {
-                this.ValueChanged(this, EventArgs.Empty);
+                handler(this, EventArgs.Empty);
             }
         }
     }
