@@ -12,8 +12,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     public class GlobalDataItem : IGlobalDataItem
     {
         private VariantValue m_Value = new VariantValue(0);
-        private IBeDataSource m_DataSource;
-        private int m_Cookie;
+        private readonly List<KeyValuePair<IBeDataSource, int>> m_Connections = new List<KeyValuePair<IBeDataSource, int>>();
+        private readonly List<VariantValue> m_ReadValues = new List<VariantValue>();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="GlobalDataItem"/> class.
@@ -40,16 +40,17 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public Dictionary<string, string> DataItemNames { get; private set; }
 
         /// <summary>
-        /// Gets or sets the value; a value set is written to the controller.
+        /// Gets or sets the value; a value set is written to the controllers.
         /// </summary>
         public VariantValue Value
         {
             get { return this.m_Value; }
             set
             {
-                if (this.m_DataSource != null)
+                for (int i = 0; i < this.m_Connections.Count; i++)
                 {
-                    this.m_DataSource.SetValue(this.m_Cookie, value.Value);
+                    this.m_Connections[i].Key.SetValue(this.m_Connections[i].Value, value.Value);
+                    this.m_ReadValues[i] = null;
                 }
                 this.ChangeValue(value);
             }
@@ -85,18 +86,24 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         internal void Connect(IBeDataSource dataSource, string dataItemName, int updateRate)
         {
             string itemId = dataItemName;
-            this.m_Cookie = dataSource.AddDataItem(dataItemName, ref itemId, 0, updateRate, 0, BEDATATYPE.DT_DEFAULT, 1.0, 0.0);
-            this.m_DataSource = dataSource;
+            int cookie = dataSource.AddDataItem(dataItemName, ref itemId, 0, updateRate, 0, BEDATATYPE.DT_DEFAULT, 1.0, 0.0);
+            this.m_Connections.Add(new KeyValuePair<IBeDataSource, int>(dataSource, cookie));
+            this.m_ReadValues.Add(null);
         }
 
         /// <summary>
-        /// Reads the value from the controller.
+        /// Reads the value from the controllers: a value that a controller changed, or holds after a write, becomes the tag's.
         /// </summary>
         internal void Read()
         {
-            if (this.m_DataSource != null)
+            for (int i = 0; i < this.m_Connections.Count; i++)
             {
-                this.ChangeValue(new VariantValue(this.m_DataSource.GetValue(this.m_Cookie)));
+                VariantValue value = new VariantValue(this.m_Connections[i].Key.GetValue(this.m_Connections[i].Value));
+                if (!value.Equals(this.m_ReadValues[i]))
+                {
+                    this.m_ReadValues[i] = value;
+                    this.ChangeValue(value);
+                }
             }
         }
 
