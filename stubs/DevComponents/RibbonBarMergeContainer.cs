@@ -1,5 +1,5 @@
 // Stand-in for DevComponents DotNetBar (a commercial WinForms library no registry serves):
-// only the type that 005's IRibbonContextContainer names; no member is called.
+// only the type that IRibbonContextContainer names; no member is called.
 namespace DevComponents.DotNetBar
 {
     public class RibbonBarMergeContainer

@@ -1,5 +1,5 @@
 // Stand-in for DevComponents DotNetBar (a commercial WinForms library no registry serves):
-// only the type that 005's IRibbonService names; no member is used.
+// only the type that IRibbonService names; no member is used.
 namespace DevComponents.DotNetBar.Rendering
 {
     public enum eOffice2007ColorScheme

@@ -1,5 +1,5 @@
-// Stand-in for OpenNETCF's Smart Device Framework (not served by any registry): 006 only imports
-// these namespaces and uses no type of them.
+// Stand-in for OpenNETCF's Smart Device Framework (not served by any registry): the interfaces only import
+// these namespaces and use no type of them.
 namespace OpenNETCF.Win32
 {
 }

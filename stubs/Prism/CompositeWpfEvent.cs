@@ -1,5 +1,5 @@
 // Stand-in for Prism (Composite Application Library, not served by any registry): the event base class
-// that 005's BindingAddedEvent / BindingRemovedEvent derive from; no member is called.
+// that BindingAddedEvent / BindingRemovedEvent derive from; no member is called.
 using Microsoft.Practices.Composite.Events;
 
 namespace Microsoft.Practices.Composite.Presentation.Events

@@ -1,5 +1,5 @@
 // Stand-in for Prism 2 (Composite Application Library, not served by any registry):
-// only the type that 005's IEventBrokerService names; no member is called.
+// only the type that IEventBrokerService names; no member is called.
 namespace Microsoft.Practices.Composite.Events
 {
     public class SubscriptionToken

@@ -7,7 +7,7 @@ using Xunit;
 namespace AKI_04T_Full_Menu.Tests
 {
     /// <summary>
-    /// The framework parts 002–006 as the program uses them.
+    /// The framework pieces (attributes, interfaces, helpers) as the program uses them.
     /// </summary>
     public class FrameworkTests
     {
