@@ -1275,36 +1275,36 @@ namespace Peldevio.ApplicationFramework.Generated
 			// ensure parent databindings are connected
 			base.ConnectDataBindings() ;
 
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding a = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT5" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric1.DataBindings.Add( a ) ;
-			this.m_DynamicBindings.Add( a ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding b = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT7" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric52.DataBindings.Add( b ) ;
-			this.m_DynamicBindings.Add( b ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding c = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT2" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric2.DataBindings.Add( c ) ;
-			this.m_DynamicBindings.Add( c ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding d = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT4" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric4.DataBindings.Add( d ) ;
-			this.m_DynamicBindings.Add( d ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding e = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT3" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric3.DataBindings.Add( e ) ;
-			this.m_DynamicBindings.Add( e ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding f = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT10" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric48.DataBindings.Add( f ) ;
-			this.m_DynamicBindings.Add( f ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding g = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT1" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric47.DataBindings.Add( g ) ;
-			this.m_DynamicBindings.Add( g ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding h = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT9" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric49.DataBindings.Add( h ) ;
-			this.m_DynamicBindings.Add( h ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding i = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT6" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric51.DataBindings.Add( i ) ;
-			this.m_DynamicBindings.Add( i ) ;
-			Peldevio.ApplicationFramework.Common.Data.DynamicBinding j = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT8" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
-			this.m_AnalogNumeric50.DataBindings.Add( j ) ;
-			this.m_DynamicBindings.Add( j ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT5" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric1.DataBindings.Add( dynamicBinding1 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding1 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT7" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric52.DataBindings.Add( dynamicBinding2 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding2 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding3 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT2" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric2.DataBindings.Add( dynamicBinding3 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding3 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding4 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT4" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric4.DataBindings.Add( dynamicBinding4 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding4 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding5 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT3" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric3.DataBindings.Add( dynamicBinding5 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding5 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding6 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT10" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric48.DataBindings.Add( dynamicBinding6 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding6 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding7 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT1" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric47.DataBindings.Add( dynamicBinding7 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding7 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding8 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT9" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric49.DataBindings.Add( dynamicBinding8 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding8 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding9 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT6" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric51.DataBindings.Add( dynamicBinding9 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding9 ) ;
+			Peldevio.ApplicationFramework.Common.Data.DynamicBinding dynamicBinding10 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding( "Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy( "Tags.MODBUS_FAULT8" ), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null ) ;
+			this.m_AnalogNumeric50.DataBindings.Add( dynamicBinding10 ) ;
+			this.m_DynamicBindings.Add( dynamicBinding10 ) ;
 		}
 	}
 }
