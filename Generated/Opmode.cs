@@ -836,12 +836,12 @@ namespace Peldevio.ApplicationFramework.Generated
 			global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_AnalogNumeric1Value = new global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.VL_CMDU"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null);
 			this.m_AnalogNumeric1.DataBindings.Add(m_AnalogNumeric1Value);
 			this.m_DynamicBindings.Add(m_AnalogNumeric1Value);
-			global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_ComboBox1SelectedIndex = new global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DRV_OPMODE"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null);
-			this.m_ComboBox1.DataBindings.Add(m_ComboBox1SelectedIndex);
-			this.m_DynamicBindings.Add(m_ComboBox1SelectedIndex);
-			global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_ComboBox2SelectedIndex = new global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DRV_CMDSOURCE"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null);
-			this.m_ComboBox2.DataBindings.Add(m_ComboBox2SelectedIndex);
-			this.m_DynamicBindings.Add(m_ComboBox2SelectedIndex);
+			global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_ComboBox1Value = new global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DRV_OPMODE"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null);
+			this.m_ComboBox1.DataBindings.Add(m_ComboBox1Value);
+			this.m_DynamicBindings.Add(m_ComboBox1Value);
+			global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_ComboBox2Value = new global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", global::Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.DRV_CMDSOURCE"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null);
+			this.m_ComboBox2.DataBindings.Add(m_ComboBox2Value);
+			this.m_DynamicBindings.Add(m_ComboBox2Value);
 			global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding m_CheckBox1Checked = new global::Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Checked", global::Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.HOME_AUTOMOVE"), "Value", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, null);
 			this.m_CheckBox1.DataBindings.Add(m_CheckBox1Checked);
 			this.m_DynamicBindings.Add(m_CheckBox1Checked);
