@@ -89,7 +89,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.Button4.Click += new System.EventHandler(this.Button4_Click);
             this.m_Button1.Click += new EventHandler(this.m_Button1_Action_Click);
             this.m_Button2.Click += new EventHandler(this.m_Button2_Action_Click);
-            this.m_Button4.MouseUp += new EventHandler(this.m_Button4_Action_PreviewMouseUp);
+            this.m_Button4.MouseUp += new EventHandler(this.m_Button4_Action_MouseUp);
             this.m_AnalogNumeric6.InputValueChanged += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.m_AnalogNumeric6_Action_InputValueChanged);
             this.m_Button5.Click += new EventHandler(this.m_Button5_Action_Click);
             this.m_Button7.Click += new EventHandler(this.m_Button7_Action_Click);
@@ -1132,7 +1132,7 @@ namespace Peldevio.ApplicationFramework.Generated
             Globals.Tags.MT_CONTINUE.SetTag();
         }
         
-        private void m_Button4_Action_PreviewMouseUp(object sender, System.EventArgs e)
+        private void m_Button4_Action_MouseUp(object sender, System.EventArgs e)
         {
             GlobalsBase.AuditTrailService.LogAction("m_Button4", "MouseUp", "Reset Tag", "Tags.MT_MOVE", "");
             Globals.Tags.MT_MOVE.ResetTag();
