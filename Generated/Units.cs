@@ -587,25 +587,25 @@ namespace Peldevio.ApplicationFramework.Generated
     [EditorBrowsable(EditorBrowsableState.Never)]
     private void ApplyLanguageInternal()
     {
-        MultiLanguageResourceManager resourcees = new MultiLanguageResourceManager(typeof(Units));
+        MultiLanguageResourceManager resources = new MultiLanguageResourceManager(typeof(Units));
 
-        this.m_Text1.Text = resourcees.GetText("Units.Text1.Text", "Position Unit");
-        this.m_Text2.Text = resourcees.GetText("Units.Text2.Text", "Velocity Unit");
-        this.m_Text3.Text = resourcees.GetText("Units.Text3.Text", "Acceleration Unit");
-        this.m_Text4.Text = resourcees.GetText("Units.Text4.Text", "User Unit Ratio");
-        this.m_AnalogNumeric1.Prefix = resourcees.GetText("Units.AnalogNumeric1.Prefix", "");
-        this.m_AnalogNumeric1.Suffix = resourcees.GetText("Units.AnalogNumeric1.Suffix", "");
-        this.m_Text5.Text = resourcees.GetText("Units.Text5.Text", "User Units :");
-        this.m_AnalogNumeric2.Prefix = resourcees.GetText("Units.AnalogNumeric2.Prefix", "");
-        this.m_AnalogNumeric2.Suffix = resourcees.GetText("Units.AnalogNumeric2.Suffix", "");
-        this.m_Text6.Text = resourcees.GetText("Units.Text6.Text", "Motor Revs");
-        this.m_AnalogNumeric3.Prefix = resourcees.GetText("Units.AnalogNumeric3.Prefix", "");
-        this.m_AnalogNumeric3.Suffix = resourcees.GetText("Units.AnalogNumeric3.Suffix", "");
-        this.m_Text7.Text = resourcees.GetText("Units.Text7.Text", "DRV.EMURES");
-        this.m_Text8.Text = resourcees.GetText("Units.Text8.Text", "Lines/rev");
-        this.m_ComboBox1.Texts = resourcees.GetTexts("Units.ComboBox1.Texts[0]", "Counts", "Units.ComboBox1.Texts[1]", "Radians", "Units.ComboBox1.Texts[2]", "Degrees", "Units.ComboBox1.Texts[3]", "User Defined", "Units.ComboBox1.Texts[4]", "Counts 16bit");
-        this.m_ComboBox2.Texts = resourcees.GetTexts("Units.ComboBox2.Texts[0]", "rpm", "Units.ComboBox2.Texts[1]", "rps", "Units.ComboBox2.Texts[2]", "deg/s", "Units.ComboBox2.Texts[3]", "User Unit /s");
-        this.m_ComboBox3.Texts = resourcees.GetTexts("Units.ComboBox3.Texts[0]", "rpm/s", "Units.ComboBox3.Texts[1]", "rps/s", "Units.ComboBox3.Texts[2]", "deg/s^2", "Units.ComboBox3.Texts[3]", "User Unit /s^2");
+        this.m_Text1.Text = resources.GetText("Units.Text1.Text", "Position Unit");
+        this.m_Text2.Text = resources.GetText("Units.Text2.Text", "Velocity Unit");
+        this.m_Text3.Text = resources.GetText("Units.Text3.Text", "Acceleration Unit");
+        this.m_Text4.Text = resources.GetText("Units.Text4.Text", "User Unit Ratio");
+        this.m_AnalogNumeric1.Prefix = resources.GetText("Units.AnalogNumeric1.Prefix", "");
+        this.m_AnalogNumeric1.Suffix = resources.GetText("Units.AnalogNumeric1.Suffix", "");
+        this.m_Text5.Text = resources.GetText("Units.Text5.Text", "User Units :");
+        this.m_AnalogNumeric2.Prefix = resources.GetText("Units.AnalogNumeric2.Prefix", "");
+        this.m_AnalogNumeric2.Suffix = resources.GetText("Units.AnalogNumeric2.Suffix", "");
+        this.m_Text6.Text = resources.GetText("Units.Text6.Text", "Motor Revs");
+        this.m_AnalogNumeric3.Prefix = resources.GetText("Units.AnalogNumeric3.Prefix", "");
+        this.m_AnalogNumeric3.Suffix = resources.GetText("Units.AnalogNumeric3.Suffix", "");
+        this.m_Text7.Text = resources.GetText("Units.Text7.Text", "DRV.EMURES");
+        this.m_Text8.Text = resources.GetText("Units.Text8.Text", "Lines/rev");
+        this.m_ComboBox1.Texts = resources.GetTexts("Units.ComboBox1.Texts[0]", "Counts", "Units.ComboBox1.Texts[1]", "Radians", "Units.ComboBox1.Texts[2]", "Degrees", "Units.ComboBox1.Texts[3]", "User Defined", "Units.ComboBox1.Texts[4]", "Counts 16bit");
+        this.m_ComboBox2.Texts = resources.GetTexts("Units.ComboBox2.Texts[0]", "rpm", "Units.ComboBox2.Texts[1]", "rps", "Units.ComboBox2.Texts[2]", "deg/s", "Units.ComboBox2.Texts[3]", "User Unit /s");
+        this.m_ComboBox3.Texts = resources.GetTexts("Units.ComboBox3.Texts[0]", "rpm/s", "Units.ComboBox3.Texts[1]", "rps/s", "Units.ComboBox3.Texts[2]", "deg/s^2", "Units.ComboBox3.Texts[3]", "User Unit /s^2");
 
         MultiLanguageCFExtension.ApplyResourcesOnForm(this);
     }
