@@ -9,7 +9,7 @@ using SCT = Peldevio.ApplicationFramework.Interfaces.StateChangedTransition;
 using AS = Peldevio.ApplicationFramework.Interfaces.AlarmState;
 using ST = Peldevio.ApplicationFramework.Interfaces.StoreTypes;
 using RateUnits = Peldevio.ApplicationFramework.Tools.Alarm.RateUnits;
-using AKIT = Peldevio.ApplicationFramework.Interfaces.AlarmListSortMode;
+using AlarmListSortMode = Peldevio.ApplicationFramework.Interfaces.AlarmListSortMode;
 using CON = Peldevio.ApplicationFramework.Interfaces.ComparerTypes;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Common.Validation;
