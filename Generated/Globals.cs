@@ -246,7 +246,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
                 CreateMutex(nativeAPI);
 
-                if (System.Runtime.InteropServices.Marshal.GetLastWin32Error() != 183 /*ERROR_ALREADY_EXIST*/)
+                if (System.Runtime.InteropServices.Marshal.GetLastWin32Error() != (int)CREATEMUTEX.ERROR_ALREADY_EXISTS)
                 {
                     nativeAPI.CeSetThreadQuantum(new IntPtr(65), 25);
 
