@@ -99,7 +99,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // 
             // m_Rectangle2
             // 
-            this.m_Rectangle2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(5, 0, ((Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle)(315)));
+            this.m_Rectangle2.BitmapEffect = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BitmapEffectCF(5, 0, Peldevio.ApplicationFramework.Common.Graphics.Logic.LightAngle.TopLeft);
             tempBrushCF1.EndColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             tempBrushCF1.FillDirection = Peldevio.ApplicationFramework.Interfaces.FillDirection.ToEnd;
             tempBrushCF1.StartColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(216)))), ((int)(((byte)(216)))));
@@ -150,7 +150,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Button1.BorderBrush = tempBrushCF4;
             this.m_Button1.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             this.m_Button1.FontFamily = "Tahoma";
-            this.m_Button1.FontSizePixels = ((uint)(12U));
+            this.m_Button1.FontSizePixels = 12;
             this.m_Button1.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_Button1.Height = 24;
             this.m_Button1.ImageMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2D, 2D, 2D, 2D);
@@ -159,12 +159,12 @@ namespace Peldevio.ApplicationFramework.Generated
             this.m_Button1.Name = "m_Button1";
             this.m_Button1.ScreenOwnerName = "Background1";
             this.m_Button1.StyleName = "Default";
-            this.m_Button1.SymbolHeight = ((uint)(0U));
-            this.m_Button1.SymbolWidth = ((uint)(0U));
+            this.m_Button1.SymbolHeight = 0;
+            this.m_Button1.SymbolWidth = 0;
             this.m_Button1.TabIndex = 2147483647;
-            this.m_Button1.TextHeight = ((uint)(14U));
+            this.m_Button1.TextHeight = 14;
             this.m_Button1.TextMargin = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(2D, 2D, 2D, 2D);
-            this.m_Button1.TextWidth = ((uint)(104U));
+            this.m_Button1.TextWidth = 104;
             this.m_Button1.Top = 1;
             this.m_Button1.Value = 0D;
             this.m_Button1.Width = 110;
@@ -187,14 +187,14 @@ namespace Peldevio.ApplicationFramework.Generated
             ((System.ComponentModel.ISupportInitialize)(this.m_Picture3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_Button1)).EndInit();
             this.ResumeLayout(false);
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Rectangle2, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Rectangle2, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Picture1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Picture1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Picture3, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Picture3, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
-            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button1, ((Peldevio.ApplicationFramework.Interfaces.SecurityGroups)(0)));
-            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button1, ((Peldevio.ApplicationFramework.Interfaces.VisibilityModes)(0)));
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Rectangle2, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Rectangle2, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.Default);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Picture1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Picture1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.Default);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Picture3, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Picture3, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.Default);
+            this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.None);
+            this.SecurityExtender.SetVisibilityOnAccessDenied(this.m_Button1, Peldevio.ApplicationFramework.Interfaces.VisibilityModes.Default);
             this.DelayInputExtender.SetDelayMouseInput(this, false);
             this.DelayInputExtender.SetDelayMouseInput(this.m_Rectangle2, false);
             this.DelayInputExtender.SetDelayMouseInput(this.m_Picture1, false);
