@@ -150,13 +150,13 @@ namespace Peldevio.ApplicationFramework.Attributes
 			{
 				if (typeId == null)
 				{
-					string designerName = designerBaseTypeName;
-					int comma = designerName.IndexOf(',');
+					string baseTypeName = designerBaseTypeName;
+					int comma = baseTypeName.IndexOf(',');
 					if (comma != -1)
 					{
-						designerName = designerName.Substring(0, comma);
+						baseTypeName = baseTypeName.Substring(0, comma);
 					}
-					typeId = GetType().FullName + designerName;
+					typeId = GetType().FullName + baseTypeName;
 				}
 				return typeId;
 			}
