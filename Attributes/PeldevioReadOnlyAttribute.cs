@@ -61,8 +61,7 @@ namespace Peldevio.ApplicationFramework.Attributes
            {
                return false;
            }
-           bool result = attribute.IsReadOnly == this.IsReadOnly;
-           return result;
+           return attribute.IsReadOnly == this.IsReadOnly;
        }
 
        /// <summary>
