@@ -73,9 +73,9 @@ namespace Peldevio.ApplicationFramework.Attributes
         }
         
         /// <summary>
-        /// Gets the PPNG bitmap name.
+        /// Gets the PNG bitmap name.
         /// </summary>
-        /// <value>The PPNG bitmap.</value>
+        /// <value>The PNG bitmap.</value>
         public string PngBitmapName
         {
             get
