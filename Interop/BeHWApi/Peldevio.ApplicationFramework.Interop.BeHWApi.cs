@@ -87,7 +87,7 @@ namespace Peldevio.ApplicationFramework.Interop.BeHWApi
         private static extern bool BeHWAPI_SetPort422Mode(System.IntPtr handle, PortModeType portModeType);
 
         [DllImport("BeHwApi", EntryPoint = "GetImageVersion")]
-        private static extern Int32 BeHWAPI_GetImageVersion(ref Int32 varsionMajor, ref Int32 varsionMinor, ref Int32 versionBuild);
+        private static extern Int32 BeHWAPI_GetImageVersion(ref Int32 versionMajor, ref Int32 versionMinor, ref Int32 versionBuild);
 
         [DllImport("BeHwApi", EntryPoint = "EnableMultiTap")]
         private static extern bool BeHWAPI_EnableMultiTap();
