@@ -10,6 +10,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
         int UndoUnitCount { get; }
         bool Closed { get; }
         void Close();
-        void RegisterUndoUnit(IUndoUnit m_UndoUnit);
+        void RegisterUndoUnit(IUndoUnit undoUnit);
     }
 }
