@@ -80,7 +80,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         void Properties();
 
-        void LayoutCommand(LayoutCommands layoutCommands);
+        void LayoutCommand(LayoutCommands layoutCommand);
 
         bool CanExecuteLayout();
 
