@@ -14,7 +14,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
             GetFullNameDelegate getFullName,
             GetShortNameDelegate getShortName,
             SetShortNameDelegate setShortName,
-            ValidatePropertyDelegate validatePropery);
+            ValidatePropertyDelegate validateProperty);
 
         // Import from Peldevio file format overload
         List<T> Import<T>(List<T> listExistingItems,
