@@ -66,7 +66,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         IntPtr CreateEvent(IntPtr lpEventAttributes, bool bManualReset, bool bInitialState, string lpName);
 
-        int CreateMutex(IntPtr lpMutexAttributes, bool bInitiaOwner, string lpName);
+        int CreateMutex(IntPtr lpMutexAttributes, bool bInitialOwner, string lpName);
 
         int WaitForSingleObject(IntPtr Handle, int Wait);
 

@@ -18,9 +18,9 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
         /// <summary>
         /// Creates a named mutex of this process and returns its handle.
         /// </summary>
-        public int CreateMutex(IntPtr lpMutexAttributes, bool bInitiaOwner, string lpName)
+        public int CreateMutex(IntPtr lpMutexAttributes, bool bInitialOwner, string lpName)
         {
-            Mutex mutex = new Mutex(bInitiaOwner, lpName);
+            Mutex mutex = new Mutex(bInitialOwner, lpName);
             m_Mutexes.Add(mutex);
             return mutex.SafeWaitHandle.DangerousGetHandle().ToInt32();
         }
