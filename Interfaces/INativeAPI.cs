@@ -108,7 +108,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         bool SetTimeZoneInformation(ref TIME_ZONE_INFORMATION lpTimeZoneInformation);
 
-        int EnumSystemLocales(SystemLocalesEnumDelegate l, SystemLocalesFlags lf);
+        int EnumSystemLocales(SystemLocalesEnumDelegate localeEnumProc, SystemLocalesFlags flags);
 
         bool SetLocaleInfo(uint Locale, uint LCType, string lpLCData);
 

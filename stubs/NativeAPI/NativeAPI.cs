@@ -240,7 +240,7 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
             throw new NotSupportedException();
         }
 
-        int INativeAPI.EnumSystemLocales(SystemLocalesEnumDelegate l, SystemLocalesFlags lf)
+        int INativeAPI.EnumSystemLocales(SystemLocalesEnumDelegate localeEnumProc, SystemLocalesFlags flags)
         {
             throw new NotSupportedException();
         }
