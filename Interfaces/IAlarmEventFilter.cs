@@ -60,11 +60,11 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// Sets the alarm filter.
         /// </summary>
         /// <param name="showActiveAlarms">The show active alarms.</param>
-        /// <param name="showInctiveAlarms">The show inctive alarms.</param>
+        /// <param name="showInactiveAlarms">The show inactive alarms.</param>
         /// <param name="showNormalAlarms">The show normal alarms.</param>
         /// <param name="showAcknowledgedAlarms">The show acknowledged alarms.</param>
         /// <param name="alarmGroupsToShow">The alarm groups to show.</param>
-        void SetAlarmFilter( bool showActiveAlarms, bool showInctiveAlarms, bool showNormalAlarms, bool showAcknowledgedAlarms, List<string> alarmGroupsToShow );
+        void SetAlarmFilter( bool showActiveAlarms, bool showInactiveAlarms, bool showNormalAlarms, bool showAcknowledgedAlarms, List<string> alarmGroupsToShow );
 
         /// <summary>
         /// Gets or sets the maximum alarm rows.

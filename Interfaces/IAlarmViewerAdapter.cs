@@ -12,9 +12,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         void ShowFilterDialog();
 
-        void FilterAlarmView( bool showActiveAlarms, bool showInctiveAlarms, bool showNormalAlarms, bool showAcknowledgedAlarms );
+        void FilterAlarmView( bool showActiveAlarms, bool showInactiveAlarms, bool showNormalAlarms, bool showAcknowledgedAlarms );
 
-        void FilterAlarmView( bool showActiveAlarms, bool showInctiveAlarms, bool showNormalAlarms, bool showAcknowledgedAlarms, List<string> alarmGroupsToShow );
+        void FilterAlarmView( bool showActiveAlarms, bool showInactiveAlarms, bool showNormalAlarms, bool showAcknowledgedAlarms, List<string> alarmGroupsToShow );
 
         void ShowInfo();
 
