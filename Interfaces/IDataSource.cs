@@ -181,8 +181,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
         /// Adds the data item.
         /// </summary>
         /// <param name="cookie">The cookie.</param>
-        /// <param name="iDataItem">The i data item.</param>
-        void AddDataItem(int cookie, IDataItem iDataItem);
+        /// <param name="dataItem">The data item.</param>
+        void AddDataItem(int cookie, IDataItem dataItem);
         
         /// <summary>
         /// Removes the data item.
