@@ -45,8 +45,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         public static object Convert<T>(object value)
         {
-            Type targetType = typeof(T);
-            return Convert(value, targetType);
+            return Convert(value, typeof(T));
         }
 
         public static bool IsValueInTypeRange(object value, Type type)
