@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Drawing;
-using Peldevio.ApplicationFramework.Interfaces.Events;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Common.Utilities
@@ -25,12 +24,9 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
             return mutex.SafeWaitHandle.DangerousGetHandle().ToInt32();
         }
 
-        /// <summary>
-        /// Gets the pseudo handle of the current thread, as on Windows CE.
-        /// </summary>
-        public IntPtr GetCurrentThread()
+        IntPtr INativeAPI.GetCurrentThread()
         {
-            return new IntPtr(65);
+            throw new NotSupportedException();
         }
 
         /// <summary>
