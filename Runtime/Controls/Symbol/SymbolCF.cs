@@ -1,4 +1,3 @@
-using System;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Controls.Controls;
 
