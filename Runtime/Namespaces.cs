@@ -1,4 +1,4 @@
-// Namespaces of the framework that the first commit's files only import.
+// Namespaces of the framework that the generated project and the framework pieces only import.
 namespace Peldevio.ApplicationFramework.Tools.BaseExtendedTypes.Exceptions
 {
 }
