@@ -16,7 +16,7 @@ namespace AKI_04T_Full_Menu.Tests
             Assert.Equal(new VariantValue(1), new VariantValue(1.0));
             Assert.Equal(new VariantValue(true), new VariantValue(1));
             Assert.Equal(new VariantValue("2.5"), new VariantValue(2.5f));
-            Assert.NotEqual(new VariantValue(0), new VariantValue(false == false));
+            Assert.NotEqual(new VariantValue(0), new VariantValue(true));
             Assert.Equal(new VariantValue("F502"), new VariantValue("F502"));
             Assert.NotEqual(new VariantValue("F502"), new VariantValue(502));
             Assert.Equal(new VariantValue(1).GetHashCode(), new VariantValue(1.0).GetHashCode());
