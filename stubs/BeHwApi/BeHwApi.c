@@ -2,7 +2,7 @@
  * Stands in for the panel's native hardware library BeHwApi, which exists only on the panel.
  * It keeps the panel's state in memory and prints each call on stdout, e.g. "BeHwApi EnableTouchBeep".
  * AKI_04T_Full_Menu.csproj builds it to libBeHwApi.so beside the program, where Mono finds DllImport("BeHwApi").
- * The signatures are those of the imports in Peldevio.ApplicationFramework.Interop.BeHWApi.cs as Mono marshals them: a bool return is a Win32 BOOL
+ * The signatures are those of the imports in BeHWApi.cs as Mono marshals them: a bool return is a Win32 BOOL
  * (int), a byte[] is the caller's buffer, ref Int32 is int32_t *, IntPtr is a pointer, an enum is int.
  */
 
