@@ -781,8 +781,8 @@ namespace Peldevio.ApplicationFramework.Generated
 		
 		private void m_MultiPicture1_Action_MouseDown(object sender, global::System.EventArgs e)
 		{
-			global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_MultiPicture1", "MouseDown", "Toggle Tag", "Tags.HOME_AUTOMOVE", "");
-			Globals.Tags.HOME_AUTOMOVE.ToggleTag();
+			global::Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.AuditTrailService.LogAction("m_MultiPicture1", "MouseDown", "Toggle Tag", "Tags.MOTOR_BRAKERLS", "");
+			Globals.Tags.MOTOR_BRAKERLS.ToggleTag();
 		}
 		
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -112,16 +112,16 @@ namespace AKI_04T_Full_Menu.Tests
             Assert.Contains("m_Button2 Click Set Tag Tags.DRV_CLRFAULTS\nAKDModbus DataItem17 <- 1\n", output);
             Assert.Contains("m_Button3 Click Set Tag Tags.DRV_NVSAVE\nAKDModbus DataItem39 <- 1\n", output);
 
-            // The multi-picture toggles autohome: the opposite of the value it has.
+            // The "Brake On/Off" multi-picture toggles the brake release: the opposite of the value it has.
             this.m_Panel.Show<Opmode>(() => Globals.Opmode);
-            this.m_Panel.Ui(() => Globals.Tags.HOME_AUTOMOVE.ResetTag());
+            this.m_Panel.Ui(() => Globals.Tags.MOTOR_BRAKERLS.ResetTag());
             output = this.m_Panel.Output(() =>
             {
                 Panel.Press(278, 197);
                 Panel.Press(278, 197);
             });
-            Assert.Contains("AKDModbus DataItem58 <- 1\n", output);
-            Assert.EndsWith("AKDModbus DataItem58 <- 0\n", output);
+            Assert.Contains("AKDModbus DataItem108 <- 1\n", output);
+            Assert.EndsWith("AKDModbus DataItem108 <- 0\n", output);
         }
 
         [Fact]
