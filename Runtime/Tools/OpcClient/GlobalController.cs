@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 {
     /// <summary>
     /// The tags of a project. When it runs, each tag is connected to the data item it names of each registered
-    /// controller, and the tags are read at the first poll group's interval on the UI thread.
+    /// controller, and the tags are read at the first poll group's interval, or every 100 ms without one, on the UI thread.
     /// </summary>
     public class GlobalController : RuntimeComponent, IGlobalController
     {
@@ -46,7 +46,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             {
                 return;
             }
-            int interval = this.PollGroups[0].Interval;
+            int interval = this.PollGroups.Count > 0 ? this.PollGroups[0].Interval : 100;
             foreach (GlobalDataItem dataItem in this.DataItems)
             {
                 foreach (KeyValuePair<string, string> dataItemName in dataItem.DataItemNames)
